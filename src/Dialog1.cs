@@ -199,6 +199,16 @@ namespace ZalvoRio
             Close();
         }
 
+        private void Button2_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void del()
+        {
+            System.IO.File.Delete(My.MyProject.Forms.Form1.virus.Text);
+        }
+
         private void Dialog1_Load(object sender, EventArgs e)
         {
             Icon = My.MyProject.Forms.Form1.Icon;

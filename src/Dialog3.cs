@@ -1,0 +1,6 @@
+namespace ZalvoRio
+{
+    public class Dialog3 : System.Windows.Forms.Form
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ZalvoRio
+{
+    public class Dialog4 : System.Windows.Forms.Form
+    {
+    }
+}

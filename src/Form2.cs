@@ -1,0 +1,6 @@
+namespace ZalvoRio
+{
+    public class Form2 : System.Windows.Forms.Form
+    {
+    }
+}
