@@ -63,7 +63,6 @@ namespace ZalvoRio
             // 
             AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
             AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            BackColor = System.Drawing.Color.White;
             ClientSize = new System.Drawing.Size(282, 90);
             Controls.Add(virus);
             Controls.Add(Button2);
