@@ -34,7 +34,7 @@ namespace ZalvoRio
             // Label1
             // 
             Label1.AutoSize = true;
-            Label1.Font = new System.Drawing.Font("Tahoma", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Convert.ToByte(0));
+            Label1.Font = new System.Drawing.Font("Tahoma", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             Label1.ForeColor = System.Drawing.Color.Red;
             Label1.Location = new System.Drawing.Point(192, 41);
             Label1.Name = "Label1";
@@ -46,7 +46,7 @@ namespace ZalvoRio
             // 
             Button1.BackgroundImage = (System.Drawing.Image)resources.GetObject("Button1.BackgroundImage");
             Button1.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-            Button1.Image = (System.Drawing.Image)My.Resources.Resources.del;
+            Button1.Image = My.Resources.Resources.del;
             Button1.Location = new System.Drawing.Point(252, 103);
             Button1.Name = "Button1";
             Button1.Size = new System.Drawing.Size(126, 33);
@@ -57,7 +57,7 @@ namespace ZalvoRio
             // 
             Button2.BackgroundImage = (System.Drawing.Image)resources.GetObject("Button2.BackgroundImage");
             Button2.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-            Button2.Image = (System.Drawing.Image)My.Resources.Resources.elghaa;
+            Button2.Image = My.Resources.Resources.elghaa;
             Button2.Location = new System.Drawing.Point(252, 142);
             Button2.Name = "Button2";
             Button2.Size = new System.Drawing.Size(126, 33);
@@ -67,7 +67,7 @@ namespace ZalvoRio
             // autr
             // 
             autr.AutoSize = true;
-            autr.Font = new System.Drawing.Font("Tahoma", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Convert.ToByte(0));
+            autr.Font = new System.Drawing.Font("Tahoma", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             autr.ForeColor = System.Drawing.Color.Red;
             autr.Location = new System.Drawing.Point(248, 60);
             autr.Name = "autr";

@@ -33,7 +33,7 @@ namespace ZalvoRio
             // 
             Button1.BackgroundImage = (System.Drawing.Image)resources.GetObject("Button1.BackgroundImage");
             Button1.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-            Button1.Image = (System.Drawing.Image)My.Resources.Resources.ok;
+            Button1.Image = My.Resources.Resources.ok;
             Button1.Location = new System.Drawing.Point(82, 188);
             Button1.Name = "Button1";
             Button1.Size = new System.Drawing.Size(126, 33);
@@ -44,7 +44,7 @@ namespace ZalvoRio
             // 
             AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
             AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            BackgroundImage = (System.Drawing.Image)My.Resources.Resources.logohat2;
+            BackgroundImage = My.Resources.Resources.logohat2;
             BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
             ClientSize = new System.Drawing.Size(286, 234);
             Controls.Add(Button1);
