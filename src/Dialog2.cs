@@ -69,10 +69,9 @@ namespace ZalvoRio
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                var withEventsField_Button1 = _Button1;
-                if (withEventsField_Button1 != null)
+                if (_Button1 != null)
                 {
-                    withEventsField_Button1.Click -= Button1_Click;
+                    _Button1.Click -= Button1_Click;
                 }
 
                 _Button1 = value;

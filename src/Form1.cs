@@ -87,10 +87,9 @@ namespace ZalvoRio
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                var withEventsField_Button1 = _Button1;
-                if (withEventsField_Button1 != null)
+                if (_Button1 != null)
                 {
-                    withEventsField_Button1.Click -= Button1_Click;
+                    _Button1.Click -= Button1_Click;
                 }
 
                 _Button1 = value;
@@ -113,10 +112,9 @@ namespace ZalvoRio
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                var withEventsField_Button2 = _Button2;
-                if (withEventsField_Button2 != null)
+                if (_Button2 != null)
                 {
-                    withEventsField_Button2.Click -= Button2_Click;
+                    _Button2.Click -= Button2_Click;
                 }
 
                 _Button2 = value;
